@@ -3,15 +3,8 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Windows.Controls.Ribbon;
-using Infragistics.Controls.Grids;
-using Infragistics.Controls.Grids.Primitives;
-using Infragistics.Controls.Menus;
-using Infragistics.Windows.Ribbon;
+using System.Windows.Controls.Ribbon;
 using Infragistics.Windows.Tiles;
-using Infragistics.Windows.OutlookBar;
-using Infragistics.Windows.DockManager;
-using Infragistics.Windows.DockManager.Dragging;
 
 namespace HB_Visual_OPC
 {
