@@ -120,8 +120,7 @@ namespace HB_Visual_OPC
         public static ObservableCollection<Data> GetData(int points, int rangeStart, int rangeEnd)
         {
             ObservableCollection<Data> newCol = new ObservableCollection<Data>();
-            // Random is seeded from the clock, so calls made in quick succession can return
-            // identical values. Next excludes its upper bound, so GetData(3, 0, 10) gives values 0
+            // Next excludes its upper bound, so GetData(3, 0, 10) gives values 0
             // to 9, and rangeStart greater than rangeEnd throws ArgumentOutOfRangeException.
             Random rand = new Random();
 
